@@ -1,0 +1,54 @@
+using System;
+namespace ConsoleApp4 {
+    class Program {
+        static void Main(string[] args) {
+            //Décleration des variables;
+            string Isbinary;
+            int[] sums= new int[25];
+            int idxmax = 0, n, maxim;
+            n = idxmax = maxim = 0;
+            string[] finalschedule;
+            Console.Clear();
+            Console.WriteLine("aya frère, 9adeh 3andik min emploi?");
+            Isbinary = Console.ReadLine();
+            Int32.TryParse(Isbinary, out n);
+            finalschedule = new string[Math.Max(n, 0)];
+
+            for (int j = 0; j < n;j++)
+            {
+                do
+                {
+                    Console.WriteLine("het emploi binaire");
+                    Isbinary = Console.ReadLine();
+                } while (Isbinary.Length != 25);
+                finalschedule[j] = Isbinary;
+            }
+            Console.Write("la7dha frère\n");
+            for (int j = 0; j < n;j++)
+            {
+                for (int k = 0; k <25;k++)
+                {
+                    sums[k]+= (int)char.GetNumericValue(finalschedule[j][k]);
+                    
+                }
+            }
+            for(int k = 0; k < 5;k++)
+            {
+                for (int j = 0; j < 25;j++)
+                {
+                    if (sums[j] > maxim)
+                    {
+                        maxim = sums[j];
+                        idxmax = j;
+                    }
+                }
+                Console.Write("Max possible is : ");
+                Console.WriteLine(maxim); Console.Write("on the ");
+                Console.Write(idxmax+1); Console.WriteLine("th séance");
+                sums[idxmax]=0;
+                maxim = 0;      
+            }
+            Console.ReadLine();
+        }
+    }
+}
