@@ -16,7 +16,8 @@ namespace Tests {
                 + "het emploi binaire\nhet emploi binaire\nhet emploi binaire\nhet emploi binaire\n"
                 + "la7dha frère\n";
             int[,] best = { { 3, 2 }, { 3, 25 }, { 2, 24 }, { 1, 1 }, { 1, 3 } };
-            for (int k = 0; k < 5; k++) {
+            for (int k = 0; k < 5; k++)
+            {
                 expected += "Max possible is : " + best[k, 0] + "\non the " + best[k, 1] + "th séance\n";
             }
             Assert.Equal(expected, output.ToString());
