@@ -3,15 +3,15 @@ namespace ConsoleApp4 {
     class Program {
         static void Main(string[] args) {
             //Décleration des variables;
-            string Isbinary;
+            string line;
             int[] sums= new int[25];
             int idxmax = 0, n, maxim;
             n = idxmax = maxim = 0;
             string[] finalschedule;
             Console.Clear();
             Console.WriteLine("aya frère, 9adeh 3andik min emploi?");
-            Isbinary = Console.ReadLine();
-            Int32.TryParse(Isbinary, out n);
+            line = Console.ReadLine();
+            Int32.TryParse(line, out n);
             finalschedule = new string[Math.Max(n, 0)];
 
             for (int j = 0; j < n;j++)
@@ -19,9 +19,9 @@ namespace ConsoleApp4 {
                 do
                 {
                     Console.WriteLine("het emploi binaire");
-                    Isbinary = Console.ReadLine();
-                } while (Isbinary.Length != 25);
-                finalschedule[j] = Isbinary;
+                    line = Console.ReadLine();
+                } while (line.Length != 25);
+                finalschedule[j] = line;
             }
             Console.Write("la7dha frère\n");
             for (int j = 0; j < n;j++)
