@@ -7,12 +7,12 @@ namespace ConsoleApp4 {
             int[] sums= new int[25];
             int idxmax = 0, n, maxim;
             n = idxmax = maxim = 0;
-            string[] finalschedule;
+            string[] schedules;
             Console.Clear();
             Console.WriteLine("aya frère, 9adeh 3andik min emploi?");
             line = Console.ReadLine();
             Int32.TryParse(line, out n);
-            finalschedule = new string[Math.Max(n, 0)];
+            schedules = new string[Math.Max(n, 0)];
 
             for (int j = 0; j < n;j++)
             {
@@ -21,14 +21,14 @@ namespace ConsoleApp4 {
                     Console.WriteLine("het emploi binaire");
                     line = Console.ReadLine();
                 } while (line.Length != 25);
-                finalschedule[j] = line;
+                schedules[j] = line;
             }
             Console.Write("la7dha frère\n");
             for (int j = 0; j < n;j++)
             {
                 for (int k = 0; k <25;k++)
                 {
-                    sums[k]+= (int)char.GetNumericValue(finalschedule[j][k]);
+                    sums[k]+= (int)char.GetNumericValue(schedules[j][k]);
                     
                 }
             }
